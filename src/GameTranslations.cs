@@ -229,9 +229,7 @@ public class GameTranslations : MonoBehaviour
     /// </summary>
     string GetSideChainPolarityText()
     {
-        string returnString;
-        returnString = currentLanguage.sideChainClass;
-        return returnString;
+        return currentLanguage.sideChainClass;
     }
 
     /// <summary>
@@ -273,10 +271,7 @@ public class GameTranslations : MonoBehaviour
     {
         string qTypeString = GetLocalizedQuestionType(qType);
         string aTypeString = GetLocalizedQuestionType(aType);
-        string returnString = qTypeString + " <sprite=0> " + aTypeString;
-
-        return returnString;
-
+        return qTypeString + " <sprite=0> " + aTypeString;
     }
 
     /// <summary>
