@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using TMPro;
 using UnityEngine.UI;
-using System.Linq;
 using Random = UnityEngine.Random;
 
 /// <summary>
@@ -319,9 +318,7 @@ public class GameTranslations : MonoBehaviour
     /// </summary>
     public void ChangeTitleImage()
     {
-        // Count() is the LINQ extension. On a List it returns the same value as the Count
-        // property.
-        for (int i = 0; i < titleObjects.Count(); i++)
+        for (int i = 0; i < titleObjects.Count; i++)
         {
             titleObjects[i].SetActive(false);
         }
@@ -358,7 +355,7 @@ public class GameTranslations : MonoBehaviour
 
         // Each distinct title object is listed once. A title shared by several languages needs
         // only one entry, because deactivating it once is enough.
-        titleObjects = new List<GameObject>() { };
+        titleObjects = new List<GameObject>();
         titleObjects.Add(gameController.m1_Title_English);
         titleObjects.Add(gameController.m1_Title_French);
         titleObjects.Add(gameController.m1_Title_German);
